@@ -1,0 +1,12 @@
+#:project ../src
+using System.Reflection;
+using Microsoft.SmallBasic.Library;
+
+// An empty line counts 0.
+Console.SetIn(new StringReader("0\n\n3\n4\n"));
+Assembly program = typeof(Primitive).Assembly;
+program.EntryPoint.Invoke(null, [new string[0]]);
+double zai = (Primitive)program.GetType("_SmallBasicProgram").GetField("zai", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+bool passed = zai == 5 && GraphicsWindow.BackgroundColor.ToString() == "#FFFFFF";
+Console.WriteLine(passed ? "\n1 passed, 0 failed" : "\n0 passed, 1 failed");
+return passed ? 0 : 1;
