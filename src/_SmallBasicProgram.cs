@@ -14,9 +14,9 @@ internal sealed class _SmallBasicProgram
     private static Primitive y2; // Y of second point
     
     /// <summary>
-    /// Stays in zai and is never printed.
+    /// Stays in distance and is never printed.
     /// </summary>
-    private static Primitive zai; // Hypotenuse length SQRT((x1−x2)² + (y1−y2)²)
+    private static Primitive distance; // Hypotenuse length SQRT((x1−x2)² + (y1−y2)²)
 
     internal static void _Main()
     {
@@ -30,7 +30,7 @@ internal sealed class _SmallBasicProgram
         y2 = TextWindow.Read();
         // Primitive subtraction is numeric here. Example: points (0,0) and (3,4) give SquareRoot(9
         // + 16) = 5.
-        zai = Math.SquareRoot(Math.Power(x1 - x2, 2) + Math.Power(y1 - y2, 2));
+        distance = Math.SquareRoot(Math.Power(x1 - x2, 2) + Math.Power(y1 - y2, 2));
         TextWindow.PauseIfVisible();
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
     }

@@ -1,4 +1,4 @@
-// Stand-in for the Small Basic library, which needs Windows: the members src/ calls. No window opens.
+// Stand-in for the Small Basic library, which needs Windows: the members src/ calls.
 namespace Microsoft.SmallBasic.Library;
 
 public struct Primitive
