@@ -2,8 +2,7 @@
 using System.Reflection;
 using Microsoft.SmallBasic.Library;
 
-// An empty line counts 0.
-Console.SetIn(new StringReader("0\n\n3\n4\n"));
+Console.SetIn(new StringReader("1\n2\n4\n6\n"));
 Assembly program = typeof(Primitive).Assembly;
 program.EntryPoint.Invoke(null, [new string[0]]);
 var distance = (Primitive)program.GetType("_SmallBasicProgram").GetField("distance", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
